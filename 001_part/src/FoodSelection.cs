@@ -44,70 +44,67 @@ public class FoodSelection : MonoBehaviour
         currentCharacter.currentCharacter = selectedFood;
         // set new "selectedFood" variables for the next scenes
         switch (selectedFood){
-            // Each case assigns nodeName1 three times, so only the third dish string remains
-            // afterwards, for example derekFood3 for "pork1"; nodeName2 and nodeName3 stay
-            // unchanged.
             case "pork1":
                 nodeName1=derekFood1.derekFood1;
-                nodeName1=derekFood2.derekFood2;
-                nodeName1=derekFood3.derekFood3;
+                nodeName2=derekFood2.derekFood2;
+                nodeName3=derekFood3.derekFood3;
                 break;
             case "pork2":
                 nodeName1=derekFood1.derekFood1;
-                nodeName1=derekFood2.derekFood2;
-                nodeName1=derekFood3.derekFood3;
+                nodeName2=derekFood2.derekFood2;
+                nodeName3=derekFood3.derekFood3;
                 break;
             case "pork3":
                 nodeName1=derekFood1.derekFood1;
-                nodeName1=derekFood2.derekFood2;
-                nodeName1=derekFood3.derekFood3;
+                nodeName2=derekFood2.derekFood2;
+                nodeName3=derekFood3.derekFood3;
                 break;
             // Case labels are matched exactly and are case-sensitive, so "noodles1" would match no
             // case.
             case "Noodles1":
                 nodeName1=auntBFood1.auntBFood1;
-                nodeName1=auntBFood2.auntBFood2;
-                nodeName1=auntBFood3.auntBFood3;
+                nodeName2=auntBFood2.auntBFood2;
+                nodeName3=auntBFood3.auntBFood3;
                 break;
             case "Noodles2":
                 nodeName1=auntBFood1.auntBFood1;
-                nodeName1=auntBFood2.auntBFood2;
-                nodeName1=auntBFood3.auntBFood3;
+                nodeName2=auntBFood2.auntBFood2;
+                nodeName3=auntBFood3.auntBFood3;
                 break;
             case "Noodles3":
                 nodeName1=auntBFood1.auntBFood1;
-                nodeName1=auntBFood2.auntBFood2;
-                nodeName1=auntBFood3.auntBFood3;
+                nodeName2=auntBFood2.auntBFood2;
+                nodeName3=auntBFood3.auntBFood3;
                 break;
             case "warmbowl1":
                 nodeName1=marcusFood1.marcusFood1;
-                nodeName1=marcusFood2.marcusFood2;
-                nodeName1=marcusFood3.marcusFood3;
+                nodeName2=marcusFood2.marcusFood2;
+                nodeName3=marcusFood3.marcusFood3;
                 break;
             case "warmbowl2":
                 nodeName1=marcusFood1.marcusFood1;
-                nodeName1=marcusFood2.marcusFood2;
-                nodeName1=marcusFood3.marcusFood3;
+                nodeName2=marcusFood2.marcusFood2;
+                nodeName3=marcusFood3.marcusFood3;
                 break;
             case "warmbowl3":
                 nodeName1=marcusFood1.marcusFood1;
-                nodeName1=marcusFood2.marcusFood2;
-                nodeName1=marcusFood3.marcusFood3;
+                nodeName2=marcusFood2.marcusFood2;
+                nodeName3=marcusFood3.marcusFood3;
                 break;
             case "Eggrolls1":
                 nodeName1=grannyFood1.grannyFood1;
-                nodeName1=grannyFood2.grannyFood2;
-                nodeName1=grannyFood3.grannyFood3;
+                nodeName2=grannyFood2.grannyFood2;
+                nodeName3=grannyFood3.grannyFood3;
                 break;
             case "Eggrolls2":
                 nodeName1=grannyFood1.grannyFood1;
-                nodeName1=grannyFood2.grannyFood2;
-                nodeName1=grannyFood3.grannyFood3;
+                nodeName2=grannyFood2.grannyFood2;
+                nodeName3=grannyFood3.grannyFood3;
                 break;
             case "Eggrolls3":
                 nodeName1=grannyFood1.grannyFood1;
-                nodeName1=grannyFood2.grannyFood2;
-                nodeName1=grannyFood3.grannyFood3;
+                nodeName2=grannyFood2.grannyFood2;
+                nodeName3=grannyFood3.grannyFood3;
                 break;
         }
         // The scene name contains a space and must match the build settings exactly.
