@@ -24,13 +24,12 @@ public class MenuTests
         Assert.True(Application.quitRequested);
     }
 
-    /// <summary>Opens the panel over the main menu, as the menu's button does, then closes it with each handler.</summary>
+    /// <summary>Opens the panel over the main menu, then closes it with each handler in turn.</summary>
     private void AssertEachHandlerReturnsToMainMenu(GameObject panel, params Action[] handlers)
     {
         foreach (Action close in handlers)
         {
-            panel.SetActive(true);
-            scene.mainMenuPanel.SetActive(false);
+            scene.Open(panel);
             close();
             Assert.False(panel.activeSelf);
             Assert.True(scene.mainMenuPanel.activeSelf);

@@ -46,6 +46,13 @@ public class Scene
         }
     }
 
+    /// <summary>Opens a panel over the main menu, as the main menu's Credits and Options buttons do.</summary>
+    public void Open(GameObject panel)
+    {
+        panel.SetActive(true);
+        mainMenuPanel.SetActive(false);
+    }
+
     /// <summary>
     /// Runs every [RuntimeInitializeOnLoadMethod] method of the game's scripts, then makes the
     /// dialogue side, which takes the actions those methods registered.
